@@ -1,0 +1,6 @@
+namespace DataGridSeletedItems
+{
+  public partial class App : System.Windows.Application
+  {
+  }
+}
