@@ -26,7 +26,7 @@ namespace DataGridSeletedItems
     void CustomDataGrid_SelectionChanged(object sender, DataGridSelectionChangedEventArgs e)
     {
       // update the source of SelectedItemsList
-      this.SelectedItemsList = (object[])this.SelectedItems;
+      this.SelectedItemsList = this.SelectedItems;
     }
 
     /// <summary>
